@@ -24,9 +24,10 @@ namespace NetworkTest
         // Les cartes réseau qui ont une adresse IPv4.
         public static List<ComboboxItem> ListeCartes()
         {
-            return NetworkInterface.GetAllNetworkInterfaces().Where(c => AdresseIPv4(c) != null)
-                .Select(c => new ComboboxItem { Text = c.Name + " (" + AdresseIPv4(c) + ")", AdresseMAC = c.GetPhysicalAddress().ToString() })
-                .ToList();
+            return (from c in NetworkInterface.GetAllNetworkInterfaces()
+                    let ipv4 = AdresseIPv4(c)
+                    where ipv4 != null
+                    select new ComboboxItem { Text = c.Name + " (" + ipv4 + ")", AdresseMAC = c.GetPhysicalAddress().ToString() }).ToList();
         }
 
         // Teste en parallèle a.b.c.1 à a.b.c.254 de la carte, et rend les ordinateurs qui répondent.
