@@ -64,7 +64,7 @@ namespace NetworkTest
             this.m_bt_No.TabIndex = 2;
             this.m_bt_No.Text = "FTP";
             this.m_bt_No.UseVisualStyleBackColor = true;
-            this.m_bt_No.Click += new System.EventHandler(this.m_by_No_Click);
+            this.m_bt_No.Click += new System.EventHandler(this.m_bt_No_Click);
             // 
             // FormAsk
             // 

@@ -37,7 +37,7 @@ namespace NetworkTest
             this.Close();
         }
 
-        private void m_by_No_Click(object sender, EventArgs e)
+        private void m_bt_No_Click(object sender, EventArgs e)
         {
             DialogResult = DialogResult.No;
             this.Close();
